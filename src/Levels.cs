@@ -22,7 +22,6 @@ public class Levels : MonoBehaviour {
 	// Update is called once per frame
 	void Update () {
 		
-		//1
 		
 		if (PlayerPrefs.GetInt ("Map") == 0) {
 			
@@ -143,7 +142,6 @@ public class Levels : MonoBehaviour {
 		}
 		
 		
-		//2
 		
 		if (PlayerPrefs.GetInt ("Map") == 1) {
 			
@@ -263,7 +261,6 @@ public class Levels : MonoBehaviour {
 		
 		
 		
-		//3
 		
 		if (PlayerPrefs.GetInt ("Map") == 2) {
 			
@@ -382,7 +379,6 @@ public class Levels : MonoBehaviour {
 		
 		
 		
-		//4
 		
 		if (PlayerPrefs.GetInt ("Map") == 3) {
 			
@@ -502,7 +498,6 @@ public class Levels : MonoBehaviour {
 
 		
 		
-		//5
 		
 		if (PlayerPrefs.GetInt ("Map") == 4) {
 			
